@@ -52,7 +52,7 @@ namespace VALRORO
             string filePath = @"模板\协会报名表说明.txt";
             try
             {
-                System.Diagnostics.Process.Start("notepad.exe", filePath);
+                System.Diagnostics.Process.Start("notepad.exe", "\"" + filePath + "\"");
             }
             catch (Exception ex)
             {
@@ -475,7 +475,7 @@ namespace VALRORO
             string filePath = @"模板\综合性赛事报名表说明.txt";
             try
             {
-                System.Diagnostics.Process.Start("notepad.exe", filePath);
+                System.Diagnostics.Process.Start("notepad.exe", "\"" + filePath + "\"");
             }
             catch (Exception ex)
             {

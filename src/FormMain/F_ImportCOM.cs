@@ -64,7 +64,7 @@ namespace VALRORO
                             if (sheet != null)
                             {
                                 // 从第2行开始读取数据
-                                for (int rowIndex = 1; rowIndex < sheet.LastRowNum; rowIndex++)
+                                for (int rowIndex = 1; rowIndex <= sheet.LastRowNum; rowIndex++)
                                 {
                                     IRow row = sheet.GetRow(rowIndex);
                                     if (row != null)

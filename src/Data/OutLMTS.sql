@@ -1,0 +1,4 @@
+-- 导出至长人手球计时记分系统的数据库 Data\OutLMTS.mdb 的表结构（MyMeans.getLMConn）
+CREATE TABLE T_Tournament (GameNo TEXT, TGameNameLoc TEXT, TGameName TEXT, TBeginTime TEXT, TEndTime TEXT, TGamePlace TEXT, TGamePlaceLoc TEXT, TGender INTEGER, TCategory TEXT, CountryID TEXT, TGameClass TEXT, TGameLock INTEGER, TIsCurrent INTEGER);
+CREATE TABLE T_TeamInfo (GameNo TEXT, TeamID INTEGER, TFullName TEXT, TSimpName TEXT, TGender INTEGER, TCategory TEXT, TeamClass TEXT, TGroup TEXT, CountryID TEXT, TVersion INTEGER, Placement INTEGER, Replace_Remarks TEXT);
+CREATE TABLE T_TeamPlaOff (GameNo TEXT, TeamID INTEGER, PlayerID INTEGER, PlaFlag TEXT, PNo INTEGER, PName TEXT, PFamilyName TEXT, PFirstName TEXT, PPosition TEXT, PBirth TEXT, PHeight INTEGER, PWeight INTEGER, PIntGoal INTEGER, PIntMatch INTEGER, PFunction TEXT, Played INTEGER, PFullName TEXT, PClub TEXT, Replaced INTEGER);

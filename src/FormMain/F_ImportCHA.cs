@@ -1,0 +1,207 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using NPOI.SS.UserModel;
+using NPOI.HSSF.UserModel;
+using NPOI.XSSF.UserModel;
+using System.IO;
+using System.Data.OleDb;
+
+namespace VALRORO
+{
+    public partial class F_ImportCHA : Form
+    {
+        MyMeans mm = new MyMeans();
+        public F_ImportCHA()
+        {
+            InitializeComponent();
+        }
+
+        private void F_ImportCHA_Load(object sender, EventArgs e)
+        {
+            bt_import.Enabled = false;
+        }
+
+        private void bt_Open_Click(object sender, EventArgs e)
+        {
+            dgv_RepTeam.Rows.Clear();
+            dgv_RepPlayer.Rows.Clear();
+            OpenFileDialog ofd = new OpenFileDialog();
+            ofd.Multiselect = false;
+            ofd.Filter = "Excel Files (*.xls;*.xlsx)|*.xls;*.xlsx";
+            using (OpenFileDialog op = ofd)
+            {
+                if (op.ShowDialog() == DialogResult.OK)
+                {
+                    if (op.FileNames.Length != 0)
+                    {
+                        try
+                        {
+                            string filePath = op.FileNames[0];
+                            IWorkbook workbook;
+                            // 读取Excel文件
+                            using (FileStream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read))
+                            {
+                                if (Path.GetExtension(filePath).Equals(".xls", StringComparison.OrdinalIgnoreCase))
+                                    workbook = new HSSFWorkbook(fs);
+                                else
+                                    workbook = new XSSFWorkbook(fs);
+                            }
+
+                            // 每个工作表是一支球队，工作表名称即球队名称
+                            for (int tid = 1; tid <= workbook.NumberOfSheets; tid++)
+                            {
+                                ISheet sheet = workbook.GetSheetAt(tid - 1);
+                                string teamName = sheet.SheetName;
+                                dgv_RepTeam.Rows.Add(new object[] { MyMeans.strGGameNo, tid, new string(teamName.Take(30).ToArray()), new string(teamName.Take(3).ToArray()) });
+
+                                // 从第2行开始读取数据
+                                for (int rowIndex = 1; rowIndex <= sheet.LastRowNum; rowIndex++)
+                                {
+                                    IRow row = sheet.GetRow(rowIndex);
+                                    if (row != null)
+                                    {
+                                        //开始读取一行队员信息
+                                        bool bError = false;
+                                        string v11 = "", v10 = "", v16 = "", v19 = "", v21 = "", v22 = "", v31 = "", v32 = "", v33 = "", v34 = "";
+                                        string v13 = "", v17 = "", v18 = "";
+
+                                        //读取每一单元格的值
+                                        string pType = row.GetCell(0)?.ToString();
+                                        if (pType == "官员")//如果人员类别是官员，则要求有位置
+                                        {
+                                            v11 = "0";//队员 1 官员 0
+                                            v10 = "0";//官员号码为0
+                                            v21 = row.GetCell(6)?.ToString().Trim(); //位置
+                                            if (v21.Length > 1) v21 = v21.Substring(0, 1); //官员的位置最大一位
+                                            if (v21 == "") bError = true; //如果位置为空，提示格式不对
+                                        }
+                                        else//如果人员类别不是官员，则要求有球衣号码
+                                        {
+                                            v11 = "1";//队员 1 官员 0
+                                            v10 = row.GetCell(1)?.ToString();
+                                            if (v10 == null || !int.TryParse(v10, out int _)) bError = true; //如果号码无法转换为整数，提示不对
+                                            v21 = row.GetCell(6)?.ToString().Trim(); //队员位置
+                                            if (v21.Length > 3) v21 = v21.Substring(0, 3);
+                                        }
+                                        string str = row.GetCell(2)?.ToString().Trim();
+                                        string str1 = row.GetCell(3)?.ToString().Trim();
+                                        string str2 = row.GetCell(4)?.ToString().Trim();
+                                        v13 = row.GetCell(5)?.ToString().Trim(); //长姓名
+                                        if (str == "" || str1 == "" || str2 == "") //如果三项全部非空，则说明数据有问题
+                                        {
+                                            if (str == "")  //如果第一项为空串
+                                            {
+                                                str = str1 + str2;//姓和名拼起来
+                                            }
+                                        }
+                                        else bError = true;
+                                        v16 = mm.formatDateS(row.GetCell(7)?.ToString());//生日Birth，格式要求为yyMMdd三段
+                                        if (float.TryParse(row.GetCell(8)?.ToString().Trim(), out float f1))//身高Height，无法转换为浮点数则为0
+                                        {
+                                            v17 = ((int)f1).ToString();//小数转化为整数
+                                        }
+                                        else v17 = "0";
+                                        if (float.TryParse(row.GetCell(9)?.ToString().Trim(), out float f2))//体重weight，无法转换为浮点数则为0
+                                        {
+                                            v18 = ((int)f2).ToString();//小数转化为整数
+                                        }
+                                        else v18 = "0";
+                                        v19 = row.GetCell(10)?.ToString().Trim();//左右手，只允许是L或者R
+                                        if (v19.Length > 1) v19 = v19.Substring(0, 1);
+                                        if (int.TryParse(row.GetCell(12)?.ToString().Trim(), out int i3))
+                                        { v32 = i3.ToString(); }//如果总比赛数无法转换为整形，则赋值0
+                                        else v32 = "0";
+                                        if (int.TryParse(row.GetCell(11)?.ToString().Trim(), out int i4))
+                                        { v31 = i4.ToString(); }//如果总进球数无法转换为整形，则赋值0
+                                        else v31 = "0";
+                                        v22 = row.GetCell(13)?.ToString().Trim();//官员职务，最大20个字符
+                                        if (v22.Length > 20) v22 = v22.Substring(0, 20);
+                                        v33 = row.GetCell(14)?.ToString().Trim();//所属俱乐部，最大50个字符
+                                        if (v33.Length > 50) v33 = v33.Substring(0, 50);
+                                        v34 = row.GetCell(15)?.ToString().Trim();//证件号，最大50个字符
+                                        if (v34.Length > 50) v34 = v34.Substring(0, 50);
+
+                                        if (!bError)//未报错，将数据插入到dgv
+                                        {
+                                            dgv_RepPlayer.Rows.Add(new object[] { v10, str, tid, rowIndex, v11, v16, v21, v17, v18, v32, v31, v22, v33, v34, str1, str2, v13, MyMeans.strGGameNo, v19 });
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                        catch (Exception ex)
+                        {
+                            MessageBox.Show("文件错误|" + ex.Message + "|" + ex.StackTrace);
+                        }
+                        bt_import.Enabled = true;
+                    }
+                }
+            }
+        }
+
+        private void bt_close_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void bt_import_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                using (OleDbConnection conn = MyMeans.getConn())
+                {
+                    String strSql = "Delete * from T_TeamPlaOff where GameNo=@GameNo";
+                    using (var cmd1 = new OleDbCommand(strSql, conn))
+                    {
+                        cmd1.Parameters.AddWithValue("@GameNo", MyMeans.strGGameNo ?? "");
+                        cmd1.ExecuteNonQuery();
+                    }
+                    strSql = "Delete * from T_TeamInfo where GameNo=@GameNo";
+                    using (var cmd11 = new OleDbCommand(strSql, conn))
+                    {
+                        cmd11.Parameters.AddWithValue("@GameNo", MyMeans.strGGameNo ?? "");
+                        cmd11.ExecuteNonQuery();
+                    }
+
+                    strSql = "INSERT INTO T_TeamInfo (GameNo, TeamID, TFullName, TSimpName) VALUES (@value1, @value2, @value3, @value4)";
+                    using (var cmd2 = new OleDbCommand(strSql, conn))
+                    {
+                        // 遍历DataGridView的每一行，将数据插入T_TeamInfo表
+                        foreach (DataGridViewRow row in dgv_RepTeam.Rows)
+                        {
+                            cmd2.Parameters.Clear();
+                            for (int i = 0; i < 4; i++)
+                            {
+                                cmd2.Parameters.AddWithValue("@value" + (i + 1), row.Cells[i].Value);
+                            }
+                            cmd2.ExecuteNonQuery();
+                        }
+                    }
+
+                    //插入队员，各列依次取dgv中的列
+                    strSql = @"INSERT INTO T_TeamPlaOff (GameNo, TeamID, PlayerID, PlaFlag, PNo, PName, PFullName, PFamilyName, PFirstName, PPosition, PBirth, PHeight, PWeight, PHand, PIntGoal, PIntMatch, PFunction, PClub, PCode) 
+                            VALUES (@GameNo, @TeamID, @PlayerID, @PlaFlag, @PNo, @PName, @PFullName, @PFamilyName, @PFirstName, @PPosition, @PBirth, @PHeight, @PWeight, @PHand, @PIntGoal, @PIntMatch, @PFunction, @PClub, @PCode)";
+                    int[] cells = { 17, 2, 3, 4, 0, 1, 16, 14, 15, 6, 5, 7, 8, 18, 10, 9, 11, 12, 13 };
+                    using (var cmd1 = new OleDbCommand(strSql, conn))
+                    {
+                        foreach (DataGridViewRow row in dgv_RepPlayer.Rows)
+                        {
+                            cmd1.Parameters.Clear();
+                            foreach (int i in cells)
+                            {
+                                cmd1.Parameters.AddWithValue("@" + dgv_RepPlayer.Columns[i].Name, row.Cells[i].Value);
+                            }
+                            cmd1.ExecuteNonQuery();
+                        }
+                    }
+                    MessageBox.Show("导入成功");
+                }
+            }
+            catch (System.Exception ex)
+            {
+                MessageBox.Show("导入队员|" + ex.Message);
+            }
+        }
+    }
+}
