@@ -42,5 +42,22 @@ namespace VALRORO.Tests
                 Assert.Equal(new[] { "True", "False" }, Column(f, "dgv_Tou", "cl_TouTIsCurrent"));
             });
         }
+
+        [Fact]
+        public void EmptyFieldsAndAnExistingGameNoAreRefused()
+        {
+            Form1 main = StartMain();
+            Modal<F_Tou>(() => Press(main, "bt_SetTou"), f =>
+            {
+                AddTou(f, "", "", "长沙", "男子");
+                Press(f, "bt_TouCancal");
+                AddTou(f, "2026HB01", "全国锦标赛", "长沙", "男子");
+                AddTou(f, "2026HB01", "另一个大赛", "武汉", "女子");
+                Press(f, "bt_TouCancal");
+                Assert.Equal(new[] { "全国锦标赛" }, Column(f, "dgv_Tou", "cl_TouTGameName"));
+            });
+            Assert.Equal(new[] { "大赛编号不能为空|大赛名称不能为空|", "添加成功", "大赛编号已存在|" }, said);
+            Assert.Equal(" | ", Status(main));
+        }
     }
 }
