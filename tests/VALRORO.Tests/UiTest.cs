@@ -16,6 +16,7 @@ namespace VALRORO.Tests
 {
     // Base of the tests: the program's folder as working folder, fresh databases, and a timer that
     // answers the program's message boxes (noting their text) and file dialogs (with fileName).
+    // Under Mono a message box is a MessageBoxForm and a file dialog a CommonDialog.DialogForm: their private fields are used.
     public abstract class UiTest : IDisposable
     {
         protected readonly List<string> said = new List<string>();
