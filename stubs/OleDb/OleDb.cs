@@ -55,7 +55,7 @@ namespace System.Data.OleDb
             Value = value;
         }
 
-        public object Value { get; set; }
+        public object Value { get; }
     }
 
     public class OleDbParameterCollection
