@@ -11,8 +11,7 @@ namespace VALRORO.Tests
 
         public ImportTests()
         {
-            Sql("INSERT INTO T_Tournament (GameNo, TGameName, TGamePlace, TGender, TIsCurrent) VALUES ('2026HB01', '全国锦标赛', '长沙', '男子', True)");
-            main = StartMain();
+            main = StartWithCurrentTournament();
         }
 
         // a person's row of the association form: 人员类别 号码 姓名 姓 名 长姓名 位置 生日 … 证件号

@@ -10,8 +10,7 @@ namespace VALRORO.Tests
 
         public RefOffTests()
         {
-            Sql("INSERT INTO T_Tournament (GameNo, TGameName, TGamePlace, TGender, TIsCurrent) VALUES ('2026HB01', '全国锦标赛', '长沙', '男子', True)");
-            main = StartMain();
+            main = StartWithCurrentTournament();
         }
 
         private void InRefWindow(System.Action<F_RefOff> drive)

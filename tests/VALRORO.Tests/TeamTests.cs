@@ -9,8 +9,7 @@ namespace VALRORO.Tests
 
         public TeamTests()
         {
-            Sql("INSERT INTO T_Tournament (GameNo, TGameName, TGamePlace, TGender, TIsCurrent) VALUES ('2026HB01', '全国锦标赛', '长沙', '男子', True)");
-            main = StartMain();
+            main = StartWithCurrentTournament();
         }
 
         private void InTeamWindow(System.Action<F_Team> drive)

@@ -138,6 +138,13 @@ namespace VALRORO.Tests
             return main;
         }
 
+        // the main window, with one tournament (2026HB01, 男子) set as current
+        protected static Form1 StartWithCurrentTournament()
+        {
+            Sql("INSERT INTO T_Tournament (GameNo, TGameName, TGamePlace, TGender, TIsCurrent) VALUES ('2026HB01', '全国锦标赛', '长沙', '男子', True)");
+            return StartMain();
+        }
+
         protected static string Status(Form1 main)
         {
             return Get<StatusStrip>(main, "ss_Main").Items[1].Text;
