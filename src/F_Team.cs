@@ -238,6 +238,16 @@ namespace VALRORO
                 if (MessageBox.Show("是否删除所选择的球队？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
                     string strCmd = "";
+                    //先查询球队的运动员、官员是否有统计记录
+                    OleDbParameter[] paramCount = new OleDbParameter[] {
+                        new OleDbParameter("@GameNo",MyMeans.strGGameNo),
+                        new OleDbParameter("@TeamID",strSelTeamID)
+                    };
+                    if (mm.exeSqlComCount("SELECT COUNT(*) FROM T_IndvStatistics WHERE GameNo=@GameNo and TeamID =@TeamID", paramCount) > 0)
+                    {
+                        MessageBox.Show("此球队已有比赛数据，不能删除");
+                        return;
+                    }
                     using (var conn = MyMeans.getConn())
                     {
                         strCmd = "Delete * from T_TeamPlaOff where GameNo=@GameNo and TeamID=@TeamID";

@@ -106,7 +106,7 @@ namespace VALRORO
                                         {
                                             v11 = "0";//队员 1 官员 0
                                             v10 = "0";//官员号码为0
-                                            v21 = row.GetCell(7)?.ToString().Trim(); //位置
+                                            v21 = row.GetCell(7)?.ToString().Trim() ?? ""; //位置
                                             if (v21.Length> 1) v21= v21.Substring(0, 1); //官员的位置最大一位
                                             if (v21 == "")  bError = true; //如果位置为空，提示格式不对
                                         }
@@ -115,13 +115,13 @@ namespace VALRORO
                                             v11 = "1";//队员 1 官员 0
                                             v10 = row.GetCell(2)?.ToString();
                                             if(v10==null || !int.TryParse(v10, out int _))  bError = true; //如果号码无法转换为整数，提示不对
-                                            v21 = row.GetCell(7)?.ToString().Trim(); //队员位置
+                                            v21 = row.GetCell(7)?.ToString().Trim() ?? ""; //队员位置
                                             if (v21.Length > 3) v21 = v21.Substring(0, 3);
                                         }
-                                        string str = row.GetCell(3)?.ToString().Trim();
-                                        string str1 = row.GetCell(4)?.ToString().Trim();
-                                        string str2 = row.GetCell(5)?.ToString().Trim();
-                                        v13= row.GetCell(6)?.ToString().Trim(); //证件号
+                                        string str = row.GetCell(3)?.ToString().Trim() ?? "";
+                                        string str1 = row.GetCell(4)?.ToString().Trim() ?? "";
+                                        string str2 = row.GetCell(5)?.ToString().Trim() ?? "";
+                                        v13= row.GetCell(6)?.ToString().Trim() ?? ""; //证件号
                                         if (str == "" || str1 == "" || str2 == "") //如果三项全部非空，则说明数据有问题
                                         {
                                             if ( str == "")  //如果第一项为空串
@@ -143,7 +143,7 @@ namespace VALRORO
                                             v18 = i.ToString();//小数转化为整数
                                         }
                                         else v18 = "0";
-                                        v19 = row.GetCell(11)?.ToString().Trim();//左右手，只允许是L或者R
+                                        v19 = row.GetCell(11)?.ToString().Trim() ?? "";//左右手，只允许是L或者R
                                         if (v19.Length > 1) v19 = v19.Substring(0, 1); 
                                         if (row.GetCell(13)?.ToString().Trim() != null && int.TryParse(row.GetCell(13)?.ToString().Trim(), out int i3))
                                         { v32 = i3.ToString(); }//如果总比赛数无法转换为整形，则赋值0
@@ -151,11 +151,11 @@ namespace VALRORO
                                         if (row.GetCell(12)?.ToString().Trim() != null && int.TryParse(row.GetCell(12)?.ToString().Trim(), out int i4))
                                         { v31 = i4.ToString(); }//如果总进球数无法转换为整形，则赋值0
                                         else v31 = "0";
-                                        v22 = row.GetCell(14)?.ToString().Trim();//官员职务，最大20个字符
+                                        v22 = row.GetCell(14)?.ToString().Trim() ?? "";//官员职务，最大20个字符
                                         if (v22.Length > 20) v22= v22.Substring(0, 20); 
-                                        v33 = row.GetCell(15)?.ToString().Trim();//所属俱乐部，最大50个字符
+                                        v33 = row.GetCell(15)?.ToString().Trim() ?? "";//所属俱乐部，最大50个字符
                                         if (v33.Length > 50) v33 = v33.Substring(0, 50);
-                                        v34 = row.GetCell(16)?.ToString().Trim();//备注，最大50个字符
+                                        v34 = row.GetCell(16)?.ToString().Trim() ?? "";//备注，最大50个字符
                                         if (v34.Length > 50) v34 = v34.Substring(0, 50);
 
                                         if (!bError)//未报错，将数据插入到dgv
@@ -166,13 +166,13 @@ namespace VALRORO
                                     }
                                 }
                             }
+                            bt_import.Enabled = true;
                         }
                             
                         catch (Exception ex)
                         {
                             MessageBox.Show("文件错误|"+ex.Message+"|"+ex.StackTrace);
                         }
-                        bt_import.Enabled = true;
                     }
                 }
             }
@@ -189,14 +189,15 @@ namespace VALRORO
             {
                 using (OleDbConnection conn = MyMeans.getConn())
                 {
+                    OleDbTransaction tran = conn.BeginTransaction(); //删除与插入一起提交，出错时一起撤销
                     String strSql = "Delete * from T_TeamPlaOff where GameNo=@GameNo";
-                    using (var cmd1 = new OleDbCommand(strSql, conn))
+                    using (var cmd1 = new OleDbCommand(strSql, conn, tran))
                     {
                         cmd1.Parameters.AddWithValue("@GameNo", MyMeans.strGGameNo ?? "");
                         cmd1.ExecuteNonQuery();
                     }
                     strSql = "Delete * from T_TeamInfo where GameNo=@GameNo";
-                    using (var cmd11 = new OleDbCommand(strSql, conn))
+                    using (var cmd11 = new OleDbCommand(strSql, conn, tran))
                     {
                         cmd11.Parameters.AddWithValue("@GameNo", MyMeans.strGGameNo ?? "");
                         cmd11.ExecuteNonQuery();
@@ -204,7 +205,7 @@ namespace VALRORO
 
                     strSql = @"INSERT INTO T_TeamInfo (GameNo, TeamID, TFullName, TSimpName) 
                                                 VALUES (@value1, @value2, @value3,@value4)";
-                    using (var cmd2 = new OleDbCommand(strSql, conn))
+                    using (var cmd2 = new OleDbCommand(strSql, conn, tran))
                     {
                         // 遍历DataGridView的每一行，将数据插入T_TeamInfo表
                         foreach (DataGridViewRow row in dgv_RepTeam.Rows)
@@ -221,7 +222,7 @@ namespace VALRORO
                     //插入队员
                     strSql = @"INSERT INTO T_TeamPlaOff (GameNo, TeamID, PlayerID, PlaFlag, PNo, PName, PFullName, PFamilyName, PFirstName, PPosition, PBirth, PHeight, PWeight, PHand, PIntGoal, PIntMatch, PFunction, PClub, PCode) 
                             VALUES (@GameNo, @TeamID, @PlayerID, @PlaFlag, @PNo, @PName, @PFullName,@PFamilyName,@PFirstName,  @PPosition, @PBirth, @PHeight, @PWeight, @PHand,  @PIntGoal, @PIntMatch, @PFunction, @PClub, @PCode)";
-                    using (var cmd1 = new OleDbCommand(strSql, conn))
+                    using (var cmd1 = new OleDbCommand(strSql, conn, tran))
                     {
                         // 遍历DataGridView的每一行，将数据插入SQL表
                         foreach (DataGridViewRow row in dgv_RepPlayer.Rows)
@@ -250,6 +251,7 @@ namespace VALRORO
                             
                         }
                     }
+                    tran.Commit();
                     MessageBox.Show("导入成功");
                 }
             }

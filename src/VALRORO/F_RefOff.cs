@@ -131,7 +131,6 @@ namespace VALRORO
                 this.strSelOffID = this.dgv_Off[0, this.dgv_Off.CurrentCell.RowIndex].Value.ToString();
                 this.tb_Offname.Text = this.dgv_Off[1, this.dgv_Off.CurrentCell.RowIndex].Value.ToString();
                 this.cb_Offfrom.Text = this.dgv_Off[2, this.dgv_Off.CurrentCell.RowIndex].Value.ToString();
-                this.tb_PCode.Text = this.dgv_Off[3, this.dgv_Off.CurrentCell.RowIndex].Value.ToString();
                 this.strOffAct = "show";
                 this.chgOffEnt();
             }
@@ -351,7 +350,6 @@ namespace VALRORO
                 this.cb_Offfrom.Enabled = true;
                 this.tb_Offname.Text = "";
                 this.cb_Offfrom.Text = "";
-                this.tb_PCode.Text = "";
                 this.bt_OffAdd.Enabled = false;
                 this.bt_OffEdit.Enabled = false;
                 this.bt_OffDel.Enabled = false;
@@ -426,7 +424,6 @@ namespace VALRORO
                 this.strSelOffID = this.dgv_Off[0, this.dgv_Off.CurrentCell.RowIndex].Value.ToString();
                 this.tb_Offname.Text = this.dgv_Off[1, this.dgv_Off.CurrentCell.RowIndex].Value.ToString();
                 this.cb_Offfrom.Text = this.dgv_Off[2, this.dgv_Off.CurrentCell.RowIndex].Value.ToString();
-                this.tb_PCode.Text = this.dgv_Off[3, this.dgv_Off.CurrentCell.RowIndex].Value.ToString();
                 this.strOffAct = "show";
                 this.chgOffEnt();
             }

@@ -38,6 +38,12 @@ namespace System.Data.OleDb
             }
         }
 
+        // a transaction not committed is rolled back when the connection closes, as in Access
+        public OleDbTransaction BeginTransaction()
+        {
+            return new OleDbTransaction(sqlite.BeginTransaction());
+        }
+
         public void Dispose()
         {
             foreach (OleDbDataReader dr in readers)
@@ -45,6 +51,21 @@ namespace System.Data.OleDb
                 dr.Close();
             }
             sqlite.Dispose();
+        }
+    }
+
+    public class OleDbTransaction
+    {
+        private readonly SqliteTransaction sqlite;
+
+        internal OleDbTransaction(SqliteTransaction transaction)
+        {
+            sqlite = transaction;
+        }
+
+        public void Commit()
+        {
+            sqlite.Commit();
         }
     }
 
@@ -87,6 +108,10 @@ namespace System.Data.OleDb
         {
             CommandText = cmdText;
             conn = connection;
+        }
+
+        public OleDbCommand(string cmdText, OleDbConnection connection, OleDbTransaction transaction) : this(cmdText, connection)
+        {
         }
 
         public string CommandText { get; set; }

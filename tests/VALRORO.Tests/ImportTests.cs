@@ -20,7 +20,7 @@ namespace VALRORO.Tests
             return new[] { kind, no, name, "", "", "PINYIN", position, birth, "186", "82", "右", "3", "2", kind == "官员" ? "教练" : "", "俱乐部", "ID" + name };
         }
 
-        // writes a workbook: each sheet a header row, then its rows
+        // writes a workbook: each sheet a header row, then its rows (a null value leaves its cell out, as Excel does with a cell never filled)
         private static string Workbook(params (string sheet, string[][] rows)[] sheets)
         {
             XSSFWorkbook wb = new XSSFWorkbook();
@@ -31,7 +31,7 @@ namespace VALRORO.Tests
                 for (int r = 0; r < all.Length; r++)
                 {
                     var row = sheet.CreateRow(r);
-                    for (int c = 0; c < all[r].Length; c++) row.CreateCell(c).SetCellValue(all[r][c]);
+                    for (int c = 0; c < all[r].Length; c++) if (all[r][c] != null) row.CreateCell(c).SetCellValue(all[r][c]);
                 }
             }
             string path = Path.Combine(Path.GetTempPath(), "valroro-import.xlsx");
@@ -113,6 +113,46 @@ namespace VALRORO.Tests
             Import<F_ImportCHA>("bt_RepCHAImport", Workbook(("湖南长沙队", new[] { both, all, noDate })), 1, 2);
             Assert.Equal(new[] { "李强", "无生日" }, Sql("select PName from T_TeamPlaOff order by PNo").Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString()));
             Assert.Equal("", Sql("select PBirth from T_TeamPlaOff where PNo=11").Rows[0][0].ToString());
+        }
+
+        [Fact]
+        public void CellsLeftOutAreReadAsEmptyAndAnOfficialWithoutPositionIsLeftOut()
+        {
+            string[] player = Person("运动员", "7", "张伟", null);
+            player[3] = player[4] = player[10] = player[13] = player[14] = player[15] = null;
+            string[] official = Person("官员", "", "无位置", null);
+            Import<F_ImportCHA>("bt_RepCHAImport", Workbook(("湖南长沙队", new[] { player, official })), 1, 1);
+            Import<F_ImportCOM>("bt_RepCOMImport", Workbook(("报名表", new[] { new[] { "湖北武汉队" }.Concat(player).ToArray(), new[] { "湖北武汉队" }.Concat(official).ToArray() })), 1, 1);
+            Assert.Equal("张伟||||", string.Join("|", Sql("select PName, PPosition, PHand, PFunction, PClub from T_TeamPlaOff").Rows[0].ItemArray));
+        }
+
+        [Fact]
+        public void FileThatCannotBeReadLeavesImportDisabled()
+        {
+            fileName = Path.Combine(Path.GetTempPath(), "valroro-not-a-workbook.xlsx");
+            File.WriteAllText(fileName, "球队名称,姓名");
+            Modal<F_ImportCHA>(() => Press(main, "bt_RepCHAImport"), f => { Press(f, "bt_Open"); Assert.False(Get<System.Windows.Forms.Button>(f, "bt_import").Enabled); });
+            Modal<F_ImportCOM>(() => Press(main, "bt_RepCOMImport"), f => { Press(f, "bt_Open"); Assert.False(Get<System.Windows.Forms.Button>(f, "bt_import").Enabled); });
+            Assert.Equal(2, said.Count(s => s.StartsWith("文件错误|")));
+        }
+
+        [Fact]
+        public void FailedInsertKeepsTheTeamsAndPeopleAlreadyStored()
+        {
+            Sql("INSERT INTO T_TeamInfo (GameNo, TeamID, TFullName, TSimpName) VALUES ('2026HB01', 1, '旧球队', '旧')");
+            Sql("INSERT INTO T_TeamPlaOff (GameNo, TeamID, PlayerID, PlaFlag, PNo, PName) VALUES ('2026HB01', 1, 1, '1', 3, '旧队员')");
+            // the engine refuses one value, as Access does with a text longer than its field
+            Sql("CREATE TRIGGER too_long BEFORE INSERT ON T_TeamPlaOff WHEN length(NEW.PName) > 6 BEGIN SELECT RAISE(ABORT, '字段太小'); END");
+            string[] tooLong = Person("运动员", "8", "名字太长的运动员", "左边锋");
+            void ImportRefused<T>(string button, string workbook) where T : System.Windows.Forms.Form
+            {
+                fileName = workbook;
+                Modal<T>(() => Press(main, button), f => { Press(f, "bt_Open"); Press(f, "bt_import"); });
+                Assert.StartsWith("导入队员|", said.Last());
+                Assert.Equal("旧球队: 旧队员;", Listed());
+            }
+            ImportRefused<F_ImportCHA>("bt_RepCHAImport", Workbook(("湖南长沙队", new[] { Person("运动员", "7", "张伟", "左内锋"), tooLong })));
+            ImportRefused<F_ImportCOM>("bt_RepCOMImport", Workbook(("报名表", new[] { new[] { "湖南长沙队" }.Concat(Person("运动员", "7", "张伟", "左内锋")).ToArray(), new[] { "湖南长沙队" }.Concat(tooLong).ToArray() })));
         }
     }
 }

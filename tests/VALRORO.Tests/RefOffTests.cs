@@ -92,5 +92,23 @@ namespace VALRORO.Tests
             });
             Assert.Equal(new[] { "添加成功", "添加成功", "姓名不能为空|", "是否删除所选择的裁判员？", "此裁判员已有比赛数据，不能删除", "是否删除所选择的官员？", "此官员已有比赛数据，不能删除" }, said);
         }
+
+        [Fact]
+        public void RefereeCodeBeingEditedStaysWhileTheOfficialsAreUsed()
+        {
+            InRefWindow(f =>
+            {
+                AddOfficial(f, "吴记录", "湖北");
+                AddReferee(f, "周裁判", "湖南");
+                Pick(f, "dgv_Ref", 0);
+                Press(f, "bt_RefEdit");
+                Type(f, "tb_PCode", "430100198001010011");
+                Press(f, "bt_OffAdd");
+                Press(f, "bt_OffCancal");
+                Pick(f, "dgv_Off", 0);
+                Press(f, "bt_RefOK");
+                Assert.Equal(new[] { "430100198001010011" }, Column(f, "dgv_Ref", "cl_Rcode"));
+            });
+        }
     }
 }

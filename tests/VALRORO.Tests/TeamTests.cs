@@ -135,8 +135,15 @@ namespace VALRORO.Tests
                 Press(f, "bt_OffDel");
                 Assert.Single(Grid(f, "dgv_Player").Rows);
                 Assert.Single(Grid(f, "dgv_Off").Rows);
+                Press(f, "bt_TeamDel");
             });
-            Assert.Equal(new[] { "是否删除所选择的运动员？", "此运动员已有比赛数据，不能删除，只能将其状态更改为移除", "是否删除所选择的随队官员？", "此官员已有比赛数据，不能删除，只能将其状态更改为移除" }, said);
+            InTeamWindow(f =>
+            {
+                Assert.Single(Grid(f, "dgv_Team").Rows);
+                Pick(f, "dgv_Team", 0);
+                Assert.Single(Grid(f, "dgv_Player").Rows);
+            });
+            Assert.Equal(new[] { "是否删除所选择的运动员？", "此运动员已有比赛数据，不能删除，只能将其状态更改为移除", "是否删除所选择的随队官员？", "此官员已有比赛数据，不能删除，只能将其状态更改为移除", "是否删除所选择的球队？", "此球队已有比赛数据，不能删除" }, said);
         }
 
         [Fact]
