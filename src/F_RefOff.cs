@@ -71,8 +71,8 @@ namespace VALRORO
         private void refreshRefDGV()
         {
             string cmdSql = "Select * from T_RefOff where GameNo=@GameNo and ROkind='0' order by GameNo desc";
-            OleDbParameter[] parameterArray = new OleDbParameter[] { new OleDbParameter("@GameNo", MyMeans.strGGameNo) };
-            DSRef = this.mm.getDataSet(cmdSql, parameterArray);
+            OleDbParameter[] selectParams = new OleDbParameter[] { new OleDbParameter("@GameNo", MyMeans.strGGameNo) };
+            DSRef = this.mm.getDataSet(cmdSql, selectParams);
             this.dgv_Ref.AutoGenerateColumns = false;
             this.dgv_Ref.DataSource = DSRef.Tables[0];
             this.dgv_Ref.Columns["cl_RID"].DataPropertyName = "ROID";
@@ -88,8 +88,8 @@ namespace VALRORO
         private void refreshOffDGV()
         {
             string cmdSql = "Select * from T_RefOff where GameNo=@GameNo and ROkind='1' order by GameNo desc";
-            OleDbParameter[] parameterArray = new OleDbParameter[] { new OleDbParameter("@GameNo", MyMeans.strGGameNo) };
-            DSOff = this.mm.getDataSet(cmdSql, parameterArray);
+            OleDbParameter[] selectParams = new OleDbParameter[] { new OleDbParameter("@GameNo", MyMeans.strGGameNo) };
+            DSOff = this.mm.getDataSet(cmdSql, selectParams);
             this.dgv_Off.AutoGenerateColumns = false;
             this.dgv_Off.DataSource = DSOff.Tables[0];
             this.dgv_Off.Columns["cl_OID"].DataPropertyName = "ROID";
@@ -142,12 +142,12 @@ namespace VALRORO
             {
                 if (MessageBox.Show("是否删除所选择的官员？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
-                    int num = 0;
+                    int tempCount = 0;
                     string cmdSql = "SELECT COUNT(*) FROM T_MatchReport WHERE GameNo=@GameNo and (MTechDG1 =@Off1 or MTechDG2 =@Off2 or MOffIHF=@Off3)";
                     Console.WriteLine(cmdSql);
                     OleDbParameter[] countParams = new OleDbParameter[] { new OleDbParameter("@GameNo", MyMeans.strGGameNo), new OleDbParameter("@Off1", this.strSelOffID), new OleDbParameter("@Off2", this.strSelOffID), new OleDbParameter("@Off3", this.strSelOffID) };
-                    num = this.mm.exeSqlComCount(cmdSql, countParams);
-                    if (num == 0)
+                    tempCount = this.mm.exeSqlComCount(cmdSql, countParams);
+                    if (tempCount == 0)
                     {
                         cmdSql = "Delete * from T_RefOff where GameNo=@GameNo and ROID=@ROID";
                         OleDbParameter[] deleteParams = new OleDbParameter[] { new OleDbParameter("@GameNo", MyMeans.strGGameNo), new OleDbParameter("@ROID", this.strSelOffID) };
@@ -182,24 +182,24 @@ namespace VALRORO
 
         private void bt_OffOK_Click(object sender, EventArgs e)
         {
-            bool flag = true;
-            string str = "";
+            bool bDo = true;
+            string strCheckInfo = "";
             if (this.mm.checkNull(this.tb_Offname.Text))
             {
-                str = str + "姓名不能为空|";
-                flag = false;
+                strCheckInfo = strCheckInfo + "姓名不能为空|";
+                bDo = false;
             }
-            if (flag)
+            if (bDo)
             {
                 if (this.strOffAct == "add")
                 {
-                    int intV = 1;
+                    int intROID = 1;
                     string cmdSql = "select MAX(ROID) from T_RefOff where GameNo=@GameNo";
                     OleDbParameter[] maxParams = new OleDbParameter[] { new OleDbParameter("@GameNo", MyMeans.strGGameNo) };
-                    intV = this.mm.exeSqlComCount(cmdSql, maxParams) + 1;
+                    intROID = this.mm.exeSqlComCount(cmdSql, maxParams) + 1;
                     cmdSql = "INSERT INTO T_RefOff (GameNo, ROID, ROfrom, ROname, ROkind, ROcode) VALUES (@GameNo, @ROID, @ROfrom, @ROname, '1', @ROcode)";
-                    OleDbParameter[] parameterArray = new OleDbParameter[] { new OleDbParameter("@GameNo", MyMeans.strGGameNo), new OleDbParameter("@ROID", intV), new OleDbParameter("@ROfrom", this.cb_Offfrom.Text), new OleDbParameter("@ROname", this.tb_Offname.Text), new OleDbParameter("@ROcode", "") };
-                    this.mm.exeSqlCom(cmdSql, parameterArray);
+                    OleDbParameter[] insertParams = new OleDbParameter[] { new OleDbParameter("@GameNo", MyMeans.strGGameNo), new OleDbParameter("@ROID", intROID), new OleDbParameter("@ROfrom", this.cb_Offfrom.Text), new OleDbParameter("@ROname", this.tb_Offname.Text), new OleDbParameter("@ROcode", "") };
+                    this.mm.exeSqlCom(cmdSql, insertParams);
                     MessageBox.Show("添加成功");
                     this.strOffAct = "show";
                     this.chgOffEnt();
@@ -208,9 +208,9 @@ namespace VALRORO
                 }
                 else if (this.strOffAct == "edit")
                 {
-                    string str3 = "update T_RefOff set ROfrom=@ROfrom , ROname=@ROname, ROcode=@ROcode where GameNo = @GameNo and ROID=@ROID";
-                    OleDbParameter[] parameterArray2 = new OleDbParameter[] { new OleDbParameter("@ROfrom", this.cb_Offfrom.Text), new OleDbParameter("@ROname", this.tb_Offname.Text), new OleDbParameter("@ROcode", ""), new OleDbParameter("@GameNo", MyMeans.strGGameNo), new OleDbParameter("@TeamID", this.strSelOffID) };
-                    this.mm.exeSqlCom(str3, parameterArray2);
+                    string cmdSql = "update T_RefOff set ROfrom=@ROfrom , ROname=@ROname, ROcode=@ROcode where GameNo = @GameNo and ROID=@ROID";
+                    OleDbParameter[] updateParams = new OleDbParameter[] { new OleDbParameter("@ROfrom", this.cb_Offfrom.Text), new OleDbParameter("@ROname", this.tb_Offname.Text), new OleDbParameter("@ROcode", ""), new OleDbParameter("@GameNo", MyMeans.strGGameNo), new OleDbParameter("@ROID", this.strSelOffID) };
+                    this.mm.exeSqlCom(cmdSql, updateParams);
                     this.strOffAct = "show";
                     this.chgOffEnt();
                     MessageBox.Show("修改成功");
@@ -220,7 +220,7 @@ namespace VALRORO
             }
             else if (this.strOffAct != "show")
             {
-                MessageBox.Show(str);
+                MessageBox.Show(strCheckInfo);
             }
         }
 
@@ -250,12 +250,12 @@ namespace VALRORO
             {
                 if (MessageBox.Show("是否删除所选择的裁判员？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
-                    int num = 0;
+                    int tempCount = 0;
                     string cmdSql = "SELECT COUNT(*) FROM T_MatchReport WHERE GameNo=@GameNo and (MRefereeA=@RefA or MRefereeB=@RefB)";
                     Console.WriteLine(cmdSql);
                     OleDbParameter[] countParams = new OleDbParameter[] { new OleDbParameter("@GameNo", MyMeans.strGGameNo), new OleDbParameter("@RefA", this.strSelRefID), new OleDbParameter("@RefB", this.strSelRefID) };
-                    num = this.mm.exeSqlComCount(cmdSql, countParams);
-                    if (num == 0)
+                    tempCount = this.mm.exeSqlComCount(cmdSql, countParams);
+                    if (tempCount == 0)
                     {
                         cmdSql = "Delete * from T_RefOff where GameNo=@GameNo and ROID=@ROID";
                         OleDbParameter[] deleteParams = new OleDbParameter[] { new OleDbParameter("@GameNo", MyMeans.strGGameNo), new OleDbParameter("@ROID", this.strSelRefID) };
@@ -290,24 +290,24 @@ namespace VALRORO
 
         private void bt_RefOK_Click(object sender, EventArgs e)
         {
-            bool flag = true;
-            string str = "";
+            bool bDo = true;
+            string strCheckInfo = "";
             if (this.mm.checkNull(this.tb_Refname.Text))
             {
-                str = str + "姓名不能为空|";
-                flag = false;
+                strCheckInfo = strCheckInfo + "姓名不能为空|";
+                bDo = false;
             }
-            if (flag)
+            if (bDo)
             {
                 if (this.strRefAct == "add")
                 {
-                    int intV = 1;
+                    int intROID = 1;
                     string cmdSql = "select MAX(ROID) from T_RefOff where GameNo=@GameNo";
                     OleDbParameter[] maxParams = new OleDbParameter[] { new OleDbParameter("@GameNo", MyMeans.strGGameNo) };
-                    intV = this.mm.exeSqlComCount(cmdSql, maxParams) + 1;
+                    intROID = this.mm.exeSqlComCount(cmdSql, maxParams) + 1;
                     cmdSql = "INSERT INTO T_RefOff (GameNo, ROID, ROfrom, ROname, ROkind, ROcode) VALUES (@GameNo, @ROID, @ROfrom, @ROname, '0', @ROcode)";
-                    OleDbParameter[] parameterArray = new OleDbParameter[] { new OleDbParameter("@GameNo", MyMeans.strGGameNo), new OleDbParameter("@ROID", intV), new OleDbParameter("@ROfrom", this.cb_Reffrom.Text), new OleDbParameter("@ROname", this.tb_Refname.Text), new OleDbParameter("@ROcode", this.tb_PCode.Text) };
-                    this.mm.exeSqlCom(cmdSql, parameterArray);
+                    OleDbParameter[] insertParams = new OleDbParameter[] { new OleDbParameter("@GameNo", MyMeans.strGGameNo), new OleDbParameter("@ROID", intROID), new OleDbParameter("@ROfrom", this.cb_Reffrom.Text), new OleDbParameter("@ROname", this.tb_Refname.Text), new OleDbParameter("@ROcode", this.tb_PCode.Text) };
+                    this.mm.exeSqlCom(cmdSql, insertParams);
                     MessageBox.Show("添加成功");
                     this.strRefAct = "show";
                     this.chgRefEnt();
@@ -316,9 +316,9 @@ namespace VALRORO
                 }
                 else if (this.strRefAct == "edit")
                 {
-                    string str3 = "update T_RefOff set ROfrom=@ROfrom , ROname=@ROname, ROcode=@ROcode where GameNo = @GameNo and ROID=@ROID";
-                    OleDbParameter[] parameterArray2 = new OleDbParameter[] { new OleDbParameter("@ROfrom", this.cb_Reffrom.Text), new OleDbParameter("@ROname", this.tb_Refname.Text), new OleDbParameter("@ROcode", this.tb_PCode.Text), new OleDbParameter("@GameNo", MyMeans.strGGameNo), new OleDbParameter("@TeamID", this.strSelRefID) };
-                    this.mm.exeSqlCom(str3, parameterArray2);
+                    string cmdSql = "update T_RefOff set ROfrom=@ROfrom , ROname=@ROname, ROcode=@ROcode where GameNo = @GameNo and ROID=@ROID";
+                    OleDbParameter[] updateParams = new OleDbParameter[] { new OleDbParameter("@ROfrom", this.cb_Reffrom.Text), new OleDbParameter("@ROname", this.tb_Refname.Text), new OleDbParameter("@ROcode", this.tb_PCode.Text), new OleDbParameter("@GameNo", MyMeans.strGGameNo), new OleDbParameter("@ROID", this.strSelRefID) };
+                    this.mm.exeSqlCom(cmdSql, updateParams);
                     this.strRefAct = "show";
                     this.chgRefEnt();
                     MessageBox.Show("修改成功");
@@ -328,7 +328,7 @@ namespace VALRORO
             }
             else if (this.strRefAct != "show")
             {
-                MessageBox.Show(str);
+                MessageBox.Show(strCheckInfo);
             }
         }
 
