@@ -83,8 +83,8 @@ namespace VALRORO
                                             // 球队信息字符串的处理
                                             string tfullName = new string(team.Name.Take(30).ToArray());
                                             string tsimpName = new string(team.Name.Take(3).ToArray());
-                                            int rowIndex1 = dgv_RepTeam.Rows.Add(); //在dgv添加一行新的球队
-                                            DataGridViewRow newRow = dgv_RepTeam.Rows[rowIndex1];
+                                            int teamRowIndex = dgv_RepTeam.Rows.Add(); //在dgv添加一行新的球队
+                                            DataGridViewRow newRow = dgv_RepTeam.Rows[teamRowIndex];
 
                                             // 将球队信息显示到dgv
                                             newRow.Cells[0].Value = MyMeans.strGGameNo;
@@ -97,70 +97,68 @@ namespace VALRORO
                                         //开始读取一行队员信息
                                         //声明变量
                                         bool bError = false;
-                                        string v11 = "", v10="", v16 = "", v19 = "", v21="", v22="",v31="",v32="",v33="",v34="";
-                                        string v13 = "", v17 = "", v18 = "";
+                                        string strPlaFlag = "", strPNo="", strPBirth = "", strPHand = "", strPPosition="", strPFunction="",strPIntGoal="",strPIntMatch="",strPClub="",strPCode="";
+                                        string strPFullName = "", strPHeight = "", strPWeight = "";
 
                                         //读取每一单元格的值
                                         string pType= row.GetCell(1)?.ToString();
                                         if (pType == "官员")//如果人员类别是官员，则要求有位置
                                         {
-                                            v11 = "0";//队员 1 官员 0
-                                            v10 = "0";//官员号码为0
-                                            v21 = row.GetCell(7)?.ToString().Trim() ?? ""; //位置
-                                            if (v21.Length> 1) v21= v21.Substring(0, 1); //官员的位置最大一位
-                                            if (v21 == "")  bError = true; //如果位置为空，提示格式不对
+                                            strPlaFlag = "0";//队员 1 官员 0
+                                            strPNo = "0";//官员号码为0
+                                            strPPosition = row.GetCell(7)?.ToString().Trim() ?? ""; //位置
+                                            if (strPPosition.Length> 1) strPPosition= strPPosition.Substring(0, 1); //官员的位置最大一位
+                                            if (strPPosition == "")  bError = true; //如果位置为空，提示格式不对
                                         }
                                         else//如果人员类别不是官员，则要求有球衣号码
                                         {
-                                            v11 = "1";//队员 1 官员 0
-                                            v10 = row.GetCell(2)?.ToString();
-                                            if(v10==null || !int.TryParse(v10, out int _))  bError = true; //如果号码无法转换为整数，提示不对
-                                            v21 = row.GetCell(7)?.ToString().Trim() ?? ""; //队员位置
-                                            if (v21.Length > 3) v21 = v21.Substring(0, 3);
+                                            strPlaFlag = "1";//队员 1 官员 0
+                                            strPNo = row.GetCell(2)?.ToString();
+                                            if(strPNo==null || !int.TryParse(strPNo, out int _))  bError = true; //如果号码无法转换为整数，提示不对
+                                            strPPosition = row.GetCell(7)?.ToString().Trim() ?? ""; //队员位置
+                                            if (strPPosition.Length > 3) strPPosition = strPPosition.Substring(0, 3);
                                         }
-                                        string str = row.GetCell(3)?.ToString().Trim() ?? "";
-                                        string str1 = row.GetCell(4)?.ToString().Trim() ?? "";
-                                        string str2 = row.GetCell(5)?.ToString().Trim() ?? "";
-                                        v13= row.GetCell(6)?.ToString().Trim() ?? ""; //证件号
-                                        if (str == "" || str1 == "" || str2 == "") //如果三项全部非空，则说明数据有问题
+                                        string strPName = row.GetCell(3)?.ToString().Trim() ?? "";
+                                        string strPFamilyName = row.GetCell(4)?.ToString().Trim() ?? "";
+                                        string strPFirstName = row.GetCell(5)?.ToString().Trim() ?? "";
+                                        strPFullName= row.GetCell(6)?.ToString().Trim() ?? ""; //长姓名
+                                        if (strPName == "" || strPFamilyName == "" || strPFirstName == "") //如果三项全部非空，则说明数据有问题
                                         {
-                                            if ( str == "")  //如果第一项为空串
+                                            if ( strPName == "")  //如果第一项为空串
                                             {
-                                                str = str1 + str2;//姓和名拼起来
+                                                strPName = strPFamilyName + strPFirstName;//姓和名拼起来
                                             }
                                         }
                                         else bError = true;
-                                        v16 = mm.formatDateS(row.GetCell(8)?.ToString());//生日Birth，格式要求为yyMMdd三段
+                                        strPBirth = mm.formatDateS(row.GetCell(8)?.ToString());//生日Birth，格式要求为yyMMdd三段
                                         if (row.GetCell(9)?.ToString().Trim() != null && float.TryParse(row.GetCell(9)?.ToString().Trim(), out float f1))//身高Height，无法转换为浮点数则为0
                                         {
-                                            int i = (int)(f1);
-                                            v17 = i.ToString();//小数转化为整数
+                                            strPHeight = ((int)f1).ToString();//小数转化为整数
                                         }
-                                        else v17 = "0";
+                                        else strPHeight = "0";
                                         if (row.GetCell(10)?.ToString().Trim() != null && float.TryParse(row.GetCell(10)?.ToString().Trim(), out float f2))//体重weight，无法转换为浮点数则为0
                                         {
-                                            int i = (int)(f2);
-                                            v18 = i.ToString();//小数转化为整数
+                                            strPWeight = ((int)f2).ToString();//小数转化为整数
                                         }
-                                        else v18 = "0";
-                                        v19 = row.GetCell(11)?.ToString().Trim() ?? "";//左右手，只允许是L或者R
-                                        if (v19.Length > 1) v19 = v19.Substring(0, 1); 
+                                        else strPWeight = "0";
+                                        strPHand = row.GetCell(11)?.ToString().Trim() ?? "";//左右手，只允许是L或者R
+                                        if (strPHand.Length > 1) strPHand = strPHand.Substring(0, 1); 
                                         if (row.GetCell(13)?.ToString().Trim() != null && int.TryParse(row.GetCell(13)?.ToString().Trim(), out int i3))
-                                        { v32 = i3.ToString(); }//如果总比赛数无法转换为整形，则赋值0
-                                        else v32 = "0";
+                                        { strPIntMatch = i3.ToString(); }//如果总比赛数无法转换为整形，则赋值0
+                                        else strPIntMatch = "0";
                                         if (row.GetCell(12)?.ToString().Trim() != null && int.TryParse(row.GetCell(12)?.ToString().Trim(), out int i4))
-                                        { v31 = i4.ToString(); }//如果总进球数无法转换为整形，则赋值0
-                                        else v31 = "0";
-                                        v22 = row.GetCell(14)?.ToString().Trim() ?? "";//官员职务，最大20个字符
-                                        if (v22.Length > 20) v22= v22.Substring(0, 20); 
-                                        v33 = row.GetCell(15)?.ToString().Trim() ?? "";//所属俱乐部，最大50个字符
-                                        if (v33.Length > 50) v33 = v33.Substring(0, 50);
-                                        v34 = row.GetCell(16)?.ToString().Trim() ?? "";//备注，最大50个字符
-                                        if (v34.Length > 50) v34 = v34.Substring(0, 50);
+                                        { strPIntGoal = i4.ToString(); }//如果总进球数无法转换为整形，则赋值0
+                                        else strPIntGoal = "0";
+                                        strPFunction = row.GetCell(14)?.ToString().Trim() ?? "";//官员职务，最大20个字符
+                                        if (strPFunction.Length > 20) strPFunction= strPFunction.Substring(0, 20); 
+                                        strPClub = row.GetCell(15)?.ToString().Trim() ?? "";//所属俱乐部，最大50个字符
+                                        if (strPClub.Length > 50) strPClub = strPClub.Substring(0, 50);
+                                        strPCode = row.GetCell(16)?.ToString().Trim() ?? "";//证件号，最大50个字符
+                                        if (strPCode.Length > 50) strPCode = strPCode.Substring(0, 50);
 
                                         if (!bError)//未报错，将数据插入到dgv
                                         {
-                                            dgv_RepPlayer.Rows.Add(new object[] { v10, str, team.Id, rowIndex, v11, v16, v21, v17, v18, v32, v31, v22, v33, v34, str1, str2, v13,MyMeans.strGGameNo,v19 });
+                                            dgv_RepPlayer.Rows.Add(new object[] { strPNo, strPName, team.Id, rowIndex, strPlaFlag, strPBirth, strPPosition, strPHeight, strPWeight, strPIntMatch, strPIntGoal, strPFunction, strPClub, strPCode, strPFamilyName, strPFirstName, strPFullName,MyMeans.strGGameNo,strPHand });
                                         }
                                         
                                     }
