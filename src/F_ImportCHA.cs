@@ -11,6 +11,7 @@ namespace VALRORO
 {
     public partial class F_ImportCHA : Form
     {
+        private bool bError = false;
         MyMeans mm = new MyMeans();
         public F_ImportCHA()
         {
@@ -26,6 +27,7 @@ namespace VALRORO
         {
             dgv_RepTeam.Rows.Clear();
             dgv_RepPlayer.Rows.Clear();
+            bError = false;
             OpenFileDialog ofd = new OpenFileDialog();
             ofd.Multiselect = false;
             ofd.Filter = "Excel Files (*.xls;*.xlsx)|*.xls;*.xlsx";
@@ -126,9 +128,11 @@ namespace VALRORO
                                         {
                                             dgv_RepPlayer.Rows.Add(new object[] { strPNo, strPName, tid, rowIndex, strPlaFlag, strPBirth, strPPosition, strPHeight, strPWeight, strPIntMatch, strPIntGoal, strPFunction, strPClub, strPCode, strPFamilyName, strPFirstName, strPFullName, MyMeans.strGGameNo, strPHand });
                                         }
+                                        else this.bError = true;
                                     }
                                 }
                             }
+                            if (bError) MessageBox.Show("部分人员格式不对，未读取");
                             bt_import.Enabled = true;
                         }
                         catch (Exception ex)

@@ -69,7 +69,7 @@ namespace VALRORO
                                     IRow row = sheet.GetRow(rowIndex);
                                     if (row != null)
                                     {
-                                        string teamName = row.GetCell(0)?.ToString();//球队名称
+                                        string teamName = row.GetCell(0)?.ToString() ?? "";//球队名称
                                         
                                         Team team = teams.FirstOrDefault(t => t.Name == teamName);
                                         if (team == null)
@@ -160,10 +160,12 @@ namespace VALRORO
                                         {
                                             dgv_RepPlayer.Rows.Add(new object[] { strPNo, strPName, team.Id, rowIndex, strPlaFlag, strPBirth, strPPosition, strPHeight, strPWeight, strPIntMatch, strPIntGoal, strPFunction, strPClub, strPCode, strPFamilyName, strPFirstName, strPFullName,MyMeans.strGGameNo,strPHand });
                                         }
+                                        else this.bError = true;
                                         
                                     }
                                 }
                             }
+                            if (bError) MessageBox.Show("部分人员格式不对，未读取");
                             bt_import.Enabled = true;
                         }
                             

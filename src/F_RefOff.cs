@@ -131,9 +131,9 @@ namespace VALRORO
                 this.strSelOffID = this.dgv_Off[0, this.dgv_Off.CurrentCell.RowIndex].Value.ToString();
                 this.tb_Offname.Text = this.dgv_Off[1, this.dgv_Off.CurrentCell.RowIndex].Value.ToString();
                 this.cb_Offfrom.Text = this.dgv_Off[2, this.dgv_Off.CurrentCell.RowIndex].Value.ToString();
-                this.strOffAct = "show";
-                this.chgOffEnt();
             }
+            this.strOffAct = "show";
+            this.chgOffEnt();
         }
 
         private void bt_OffDel_Click(object sender, EventArgs e)
@@ -203,8 +203,8 @@ namespace VALRORO
                     MessageBox.Show("添加成功");
                     this.strOffAct = "show";
                     this.chgOffEnt();
-                    this.refreshOffDGV();
                     this.add_From(this.cb_Offfrom.Text);
+                    this.refreshOffDGV();
                 }
                 else if (this.strOffAct == "edit")
                 {
@@ -214,8 +214,8 @@ namespace VALRORO
                     this.strOffAct = "show";
                     this.chgOffEnt();
                     MessageBox.Show("修改成功");
-                    this.refreshOffDGV();
                     this.add_From(this.cb_Offfrom.Text);
+                    this.refreshOffDGV();
                 }
             }
             else if (this.strOffAct != "show")
@@ -239,9 +239,9 @@ namespace VALRORO
                 this.tb_Refname.Text = this.dgv_Ref[1, this.dgv_Ref.CurrentCell.RowIndex].Value.ToString();
                 this.cb_Reffrom.Text = this.dgv_Ref[2, this.dgv_Ref.CurrentCell.RowIndex].Value.ToString();
                 this.tb_PCode.Text = this.dgv_Ref[3, this.dgv_Ref.CurrentCell.RowIndex].Value.ToString();
-                this.strRefAct = "show";
-                this.chgRefEnt();
             }
+            this.strRefAct = "show";
+            this.chgRefEnt();
         }
 
         private void bt_RefDel_Click(object sender, EventArgs e)
@@ -311,8 +311,8 @@ namespace VALRORO
                     MessageBox.Show("添加成功");
                     this.strRefAct = "show";
                     this.chgRefEnt();
-                    this.refreshRefDGV();
                     this.add_From(this.cb_Reffrom.Text);
+                    this.refreshRefDGV();
                 }
                 else if (this.strRefAct == "edit")
                 {
@@ -322,8 +322,8 @@ namespace VALRORO
                     this.strRefAct = "show";
                     this.chgRefEnt();
                     MessageBox.Show("修改成功");
-                    this.refreshRefDGV();
                     this.add_From(this.cb_Reffrom.Text);
+                    this.refreshRefDGV();
                 }
             }
             else if (this.strRefAct != "show")

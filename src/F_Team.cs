@@ -121,8 +121,10 @@ namespace VALRORO
                 chgTeamEnt();
                 refreshPlayerDGV();
                 strPlayerAct = "show";
+                chgPlayerEnt();
                 refreshOffDGV();
                 strOffAct = "show";
+                chgOffEnt();
             }
         }
 
@@ -142,14 +144,14 @@ namespace VALRORO
                     strSelTeamID = dgv_Team[0, dgv_Team.CurrentCell.RowIndex].Value.ToString();
                     tb_TeamF.Text = dgv_Team[1, dgv_Team.CurrentCell.RowIndex].Value.ToString();
                     tb_TeamS.Text = dgv_Team[2, dgv_Team.CurrentCell.RowIndex].Value.ToString();
-                    strTeamAct = "show";
-                    chgTeamEnt();
                 }
             }
             catch (Exception et)
             {
                 MessageBox.Show(et.Message);
             }
+            strTeamAct = "show";
+            chgTeamEnt();
         }
 
         private void bt_TeamEdit_Click(object sender, EventArgs e)
@@ -643,14 +645,14 @@ namespace VALRORO
                     cb_PPosition_Off.Text = dgv_Off[5, dgv_Off.CurrentCell.RowIndex].Value.ToString();
                     cb_PFunction_Off.Text = dgv_Off[6, dgv_Off.CurrentCell.RowIndex].Value.ToString();
                     cb_PState_Off.Text = dgv_Off[7, dgv_Off.CurrentCell.RowIndex].Value.ToString();
-                    strOffAct = "show";
-                    chgOffEnt();
                 }
             }
             catch (Exception et)
             {
                 MessageBox.Show(et.Message);
             }
+            strOffAct = "show";
+            chgOffEnt();
         }
 
         private void bt_PlayerOK_Click(object sender, EventArgs e)

@@ -170,6 +170,7 @@ namespace VALRORO
                             catch (Exception ex)
                             {
                                 MessageBox.Show(ex.Message);
+                                return; //未全部写入，不导出
                             }
                         }
                     }
@@ -220,6 +221,7 @@ namespace VALRORO
                             catch (Exception ex)
                             {
                                 MessageBox.Show(ex.Message);
+                                return; //未全部写入，不导出
                             }
                         }
                     }
